@@ -1,0 +1,44 @@
+using System.Data;
+using SuperMap.RealEstate.ServiceModel;
+
+namespace SuperMap.RealEstate.ReportDataAnalysis.Business
+{
+    /// <summary>
+    /// COMMODITYSALE 业务类
+    /// </summary>
+    public class COMMODITYSALE : References.COMMODITYSALE
+    {
+        #region construct function
+
+        public COMMODITYSALE()
+        {
+        }
+
+        public COMMODITYSALE(IBusinessModel outer)
+            : base(outer)
+        {
+        }
+
+        public COMMODITYSALE(Transaction transaction)
+            : base(transaction)
+        {
+        }
+
+        public COMMODITYSALE(DataRow dataRow)
+            : base(dataRow)
+        {
+        }
+
+        public COMMODITYSALE(DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+        }
+
+        public COMMODITYSALE(DataRow dataRow, Transaction transaction)
+            : base(dataRow, transaction)
+        {
+        }
+
+        #endregion
+    }
+}
