@@ -138,7 +138,10 @@ namespace SuperMap.RealEstate.ServiceModel
             }
             catch (Exception ex)
             {
-                client.Abort();
+                if (client.State != CommunicationState.Created)
+                {
+                    client.Abort();
+                }
                 throw new BusinessModelException(ex.Message, ex);
             }
         }
