@@ -27,6 +27,6 @@ fi
 if [ -z "$(as_postgres -c "SELECT 1 FROM pg_database WHERE datname = '$database'")" ]; then
     as_postgres -c "CREATE DATABASE $database OWNER $user"
 fi
-for schema in sql/ReportDataAnalysis.sql; do
+for schema in sql/ReportDataAnalysis.sql stubs/log.sql; do
     PGPASSWORD=$password PGOPTIONS="-c client_min_messages=warning" psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U "$user" -d "$database" -f "$schema"
 done

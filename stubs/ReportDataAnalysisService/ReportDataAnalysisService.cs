@@ -31,6 +31,7 @@ namespace SuperMap.RealEstate.ReportDataAnalysis.Stubs
 
         private NpgsqlConnection _Connection;
         private NpgsqlTransaction _Transaction;
+        private long? _LogTransactionID;
 
         #endregion
 
@@ -157,6 +158,7 @@ namespace SuperMap.RealEstate.ReportDataAnalysis.Stubs
             {
                 table.SetValue(model, table.KeyFieldName, Convert.ToInt32(Query("SELECT nextval('" + table.SequenceName + "')", null).Rows[0][0]));
             }
+            Log(table, "Insert", table.GetValue(model, table.KeyFieldName), loggingInfo);
             Dictionary<string, object> parameters = table.Columns.ToDictionary(c => c, c => table.GetValue(model, c));
             DataTable inserted = Query("INSERT INTO " + table.TableName + " (" + string.Join(", ", table.Columns) + ") VALUES (@"
                 + string.Join(", @", table.Columns) + ") RETURNING *", parameters);
@@ -167,12 +169,14 @@ namespace SuperMap.RealEstate.ReportDataAnalysis.Stubs
         {
             string[] columns = table.Columns.Where(c => c != table.KeyFieldName && table.IsModified(model, c)).ToArray();
             Dictionary<string, object> parameters = columns.Concat(new[] { table.KeyFieldName }).ToDictionary(c => c, c => table.GetValue(model, c));
+            Log(table, "Update", table.GetValue(model, table.KeyFieldName), loggingInfo);
             string assignments = columns.Length == 0 ? table.KeyFieldName + " = " + table.KeyFieldName : string.Join(", ", columns.Select(c => c + " = @" + c));
             return ExecuteNonQuery("UPDATE " + table.TableName + " SET " + assignments + " WHERE " + table.KeyFieldName + " = @" + table.KeyFieldName, parameters) > 0;
         }
 
         private void Delete<TModel>(Table<TModel> table, int id, ServiceLoggingInfo loggingInfo)
         {
+            Log(table, "Delete", id, loggingInfo);
             ExecuteNonQuery("DELETE FROM " + table.TableName + " WHERE " + table.KeyFieldName + " = @id", new Dictionary<string, object> { { "id", id } });
         }
 
@@ -252,39 +256,95 @@ namespace SuperMap.RealEstate.ReportDataAnalysis.Stubs
 
         #region IService log members
 
-        public void UpdateLogTransaction(ServiceLoggingInfo loggingInfo)
+        public void InitServiceLoggingInfo()
         {
-            throw new NotImplementedException();
-        }
-
-        public DataSet GetLogDataInfo(string LogTransaction_KeyValue, short LogTransaction_Model, short LogTransaction_State)
-        {
-            throw new NotImplementedException();
+            StartLogTransaction(new ServiceLoggingInfo());
         }
 
         public long GetCurrLogTransactionID()
         {
-            throw new NotImplementedException();
+            return _LogTransactionID ?? StartLogTransaction(new ServiceLoggingInfo());
+        }
+
+        public void UpdateLogTransaction(ServiceLoggingInfo loggingInfo)
+        {
+            Dictionary<string, object> parameters = LogParameters(loggingInfo);
+            parameters.Add("id", GetCurrLogTransactionID());
+            ExecuteNonQuery("UPDATE T_LOGTRANSACTION SET LOGTRANSACTION_KEYVALUE = @keyValue, LOGTRANSACTION_MODEL = @model, LOGTRANSACTION_STATE = @state"
+                + " WHERE LOGTRANSACTION_ID = @id", parameters);
+        }
+
+        public DataSet GetLogDataInfo(string LogTransaction_KeyValue, short LogTransaction_Model, short LogTransaction_State)
+        {
+            return ExecuteDataSet("SELECT t.LOGTRANSACTION_ID, a.LOGACTION_ID, d.LOGROWDETAIL_ID, a.TABLENAME, a.OPERATION, d.KEYVALUE FROM T_LOGTRANSACTION t"
+                + " JOIN T_LOGACTION a ON a.LOGTRANSACTION_ID = t.LOGTRANSACTION_ID JOIN T_LOGROWDETAIL d ON d.LOGACTION_ID = a.LOGACTION_ID"
+                + " WHERE t.LOGTRANSACTION_KEYVALUE = @keyValue AND t.LOGTRANSACTION_MODEL = @model AND t.LOGTRANSACTION_STATE = @state ORDER BY d.LOGROWDETAIL_ID",
+                LogParameters(new ServiceLoggingInfo { LogTransaction_KeyValue = LogTransaction_KeyValue, LogTransaction_Model = LogTransaction_Model, LogTransaction_State = LogTransaction_State }), 0, 0);
         }
 
         public void RollBack_LogTransaction(long LogTransaction_ID)
         {
-            throw new NotImplementedException();
+            RollBack("a.LOGTRANSACTION_ID", LogTransaction_ID);
         }
 
         public void RollBack_LogAction(long LogAction_ID)
         {
-            throw new NotImplementedException();
+            RollBack("a.LOGACTION_ID", LogAction_ID);
         }
 
         public void RollBack_LogRowDetail(long LogRowDetail_ID)
         {
-            throw new NotImplementedException();
+            RollBack("d.LOGROWDETAIL_ID", LogRowDetail_ID);
         }
 
-        public void InitServiceLoggingInfo()
+        private static Dictionary<string, object> LogParameters(ServiceLoggingInfo loggingInfo)
         {
-            throw new NotImplementedException();
+            return new Dictionary<string, object>
+            {
+                { "keyValue", loggingInfo.LogTransaction_KeyValue },
+                { "model", loggingInfo.LogTransaction_Model },
+                { "state", loggingInfo.LogTransaction_State }
+            };
+        }
+
+        private long StartLogTransaction(ServiceLoggingInfo loggingInfo)
+        {
+            _LogTransactionID = (long)Query("INSERT INTO T_LOGTRANSACTION (LOGTRANSACTION_KEYVALUE, LOGTRANSACTION_MODEL, LOGTRANSACTION_STATE)"
+                + " VALUES (@keyValue, @model, @state) RETURNING LOGTRANSACTION_ID", LogParameters(loggingInfo)).Rows[0][0];
+            return _LogTransactionID.Value;
+        }
+
+        private void Log<TModel>(Table<TModel> table, string operation, object key, ServiceLoggingInfo loggingInfo)
+        {
+            long logTransactionID = _LogTransactionID ?? StartLogTransaction(loggingInfo ?? new ServiceLoggingInfo());
+            ExecuteNonQuery("WITH action AS (INSERT INTO T_LOGACTION (LOGTRANSACTION_ID, TABLENAME, KEYFIELDNAME, OPERATION)"
+                + " VALUES (@logTransactionID, @table, @keyField, @operation) RETURNING LOGACTION_ID)"
+                + " INSERT INTO T_LOGROWDETAIL (LOGACTION_ID, KEYVALUE, ROWIMAGE) SELECT LOGACTION_ID, @key,"
+                + " (SELECT row_to_json(r) FROM " + table.TableName + " r WHERE " + table.KeyFieldName + " = @key) FROM action",
+                new Dictionary<string, object>
+                {
+                    { "logTransactionID", logTransactionID },
+                    { "table", table.TableName },
+                    { "keyField", table.KeyFieldName },
+                    { "operation", operation },
+                    { "key", key }
+                });
+        }
+
+        private void RollBack(string idField, long id)
+        {
+            DataTable details = Query("SELECT a.TABLENAME, a.KEYFIELDNAME, d.KEYVALUE, d.ROWIMAGE FROM T_LOGACTION a JOIN T_LOGROWDETAIL d ON d.LOGACTION_ID = a.LOGACTION_ID"
+                + " WHERE " + idField + " = @id ORDER BY d.LOGROWDETAIL_ID DESC", new Dictionary<string, object> { { "id", id } });
+            foreach (DataRow detail in details.Rows)
+            {
+                string tableName = (string)detail["TABLENAME"];
+                Dictionary<string, object> parameters = new Dictionary<string, object> { { "key", detail["KEYVALUE"] }, { "image", detail["ROWIMAGE"] } };
+                ExecuteNonQuery("DELETE FROM " + tableName + " WHERE " + detail["KEYFIELDNAME"] + " = @key", parameters);
+                if (!detail.IsNull("ROWIMAGE"))
+                {
+                    ExecuteNonQuery("INSERT INTO " + tableName + " SELECT * FROM json_populate_record(NULL::" + tableName + ", @image::json)", parameters);
+                }
+            }
         }
 
         #endregion
