@@ -21,7 +21,6 @@ for try in 1 2 3; do
     kill $service; wait $service 2>/dev/null || true
     rm -f "$log"
     [ $status -eq 124 ] || exit $status
-    pkill -f testhost.net48 || true
     echo "test run hung (try $try)"
 done
 exit 1
