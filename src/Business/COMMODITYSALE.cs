@@ -29,16 +29,6 @@ namespace SuperMap.RealEstate.ReportDataAnalysis.Business
         {
         }
 
-        public COMMODITYSALE(DataRow dataRow, IBusinessModel outer)
-            : base(dataRow, outer)
-        {
-        }
-
-        public COMMODITYSALE(DataRow dataRow, Transaction transaction)
-            : base(dataRow, transaction)
-        {
-        }
-
         #endregion
     }
 }

@@ -29,16 +29,6 @@ namespace SuperMap.RealEstate.ReportDataAnalysis.Business
         {
         }
 
-        public ENDACCOUNT(DataRow dataRow, IBusinessModel outer)
-            : base(dataRow, outer)
-        {
-        }
-
-        public ENDACCOUNT(DataRow dataRow, Transaction transaction)
-            : base(dataRow, transaction)
-        {
-        }
-
         #endregion
     }
 }

@@ -29,16 +29,6 @@ namespace SuperMap.RealEstate.ReportDataAnalysis.Business
         {
         }
 
-        public PERSONSELL(DataRow dataRow, IBusinessModel outer)
-            : base(dataRow, outer)
-        {
-        }
-
-        public PERSONSELL(DataRow dataRow, Transaction transaction)
-            : base(dataRow, transaction)
-        {
-        }
-
         #endregion
     }
 }
