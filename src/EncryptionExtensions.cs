@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Security.Cryptography;
 
 namespace SuperMap.RealEstate
@@ -10,8 +11,8 @@ namespace SuperMap.RealEstate
     {
         #region field
 
-        private static readonly byte[] Key = { 0x53, 0x75, 0x70, 0x65, 0x72, 0x4D, 0x61, 0x70, 0x52, 0x65, 0x61, 0x6C, 0x45, 0x73, 0x74, 0x61 };
-        private static readonly byte[] IV = { 0x52, 0x65, 0x70, 0x6F, 0x72, 0x74, 0x44, 0x61, 0x74, 0x61, 0x41, 0x6E, 0x61, 0x6C, 0x79, 0x73 };
+        private static readonly byte[] Key = Convert.FromBase64String(ConfigurationManager.AppSettings["EncryptionKey"] ?? throw new ConfigurationErrorsException("appSettings 未配置 EncryptionKey"));
+        private static readonly byte[] IV = Convert.FromBase64String(ConfigurationManager.AppSettings["EncryptionIV"] ?? throw new ConfigurationErrorsException("appSettings 未配置 EncryptionIV"));
 
         #endregion
 

@@ -1,3 +1,4 @@
+using System;
 using System.Security.Cryptography;
 using Xunit;
 
@@ -28,6 +29,10 @@ namespace SuperMap.RealEstate.ReportDataAnalysis.Tests
             string tampered = (encrypted[0] == '0' ? "1" : "0") + encrypted.Substring(1);
 
             Assert.ThrowsAny<CryptographicException>(() => new Model.PERSONSELL { PERSONSELL_ID_Encrypt = tampered });
+
+            string otherKey = (string)OtherSettings.Run("EncryptionKey", "T3RoZXJEZXBsb3ltZW50IQ==", () => AppDomain.CurrentDomain.SetData("result", new Model.PERSONSELL { PERSONSELL_ID = 42 }.PERSONSELL_ID_Encrypt));
+            Assert.NotEqual(encrypted, otherKey);
+            Assert.ThrowsAny<CryptographicException>(() => new Model.PERSONSELL { PERSONSELL_ID_Encrypt = otherKey });
         }
 
         [Fact]
