@@ -1,4 +1,4 @@
--- ReportDataAnalysis: the three report tables named by TableSchema.cs (002_Property).
+-- ReportDataAnalysis: the three report tables named by src/Interface/TableSchema.cs.
 
 CREATE SEQUENCE IF NOT EXISTS seq_commoditysale;
 CREATE TABLE IF NOT EXISTS T_COMMODITYSALE (
